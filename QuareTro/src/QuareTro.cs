@@ -112,8 +112,8 @@ internal sealed partial class _DPSKPrnEvents_EventProvider :
 [global::System.Runtime.InteropServices.ComImport]
 [global::System.Runtime.InteropServices.Guid("81C07687-3353-4ABA-B108-94BCE81E5CBA")]
 [global::System.Runtime.InteropServices.ComSourceInterfaces("QuareTro._DPSKPrnEvents\0\0")]
-[global::System.Runtime.InteropServices.ClassInterface((short)0)]
-[global::System.Runtime.InteropServices.TypeLibType((short)34)]
+[global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+[global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
 public class WELVOLORPrnClass :
         global::QuareTro._DPSKPrn,
         global::QuareTro.WELVOLORPrn,

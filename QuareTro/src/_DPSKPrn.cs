@@ -11,7 +11,7 @@ namespace QuareTro
     /// </summary>
     [Guid("88526435-7048-41F1-8C70-B98E3DBBFE40")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface _DPSKPrn
     {

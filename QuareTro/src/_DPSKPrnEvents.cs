@@ -8,7 +8,7 @@ namespace QuareTro
     /// </summary>
     [Guid("DC95F9D0-EB53-4457-8AD3-5B65FECE93A3")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(0x1000)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _DPSKPrnEvents
     {

@@ -7,7 +7,7 @@ namespace QuareTro
     /// It has no events, as the dispatch interface has none.
     /// </summary>
     [ComEventInterface(typeof(_DPSKPrnEvents), typeof(_DPSKPrnEvents_EventProvider))]
-    [TypeLibType(0x10)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _DPSKPrnEvents_Event
     {
