@@ -48,7 +48,7 @@ internal sealed partial class _DPSKPrnEvents_EventProvider :
     /// </summary>
     private void Init()
     {
-        global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+        global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
         // The interface ID of the outgoing event interface, given as raw bytes. It must match the
         // ID the control's connection point is registered under, or FindConnectionPoint will not
         // find it.
@@ -71,14 +71,10 @@ internal sealed partial class _DPSKPrnEvents_EventProvider :
                             147,
                             163
                             });
-        // Reads the field into a local so the lookup goes through the container captured by the
-        // constructor.
-        global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer
-        connectionPointContainer = this.m_ConnectionPointContainer;
         // The ComTypes signature returns void, so a failed HRESULT arrives as an exception. That
         // happens when the object has no connection point for this ID, and it leaves
         // m_ConnectionPoint unset.
-        connectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+        this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
         this.m_ConnectionPoint = connectionPoint;
         // Created only after the lookup has succeeded, so a failed lookup leaves no list behind.
         this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
